@@ -108,6 +108,12 @@ namespace MonProgRpt {
         
         public class Id {
             
+            // aapt resource value: 0x7f070066
+            public const int ADCRptbtn = 2131165286;
+            
+            // aapt resource value: 0x7f070067
+            public const int ADCRpttext = 2131165287;
+            
             // aapt resource value: 0x7f070039
             public const int ALReportViewtxt = 2131165241;
             
@@ -117,11 +123,20 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070052
             public const int AcReportViewtxt = 2131165266;
             
+            // aapt resource value: 0x7f070062
+            public const int AdmNo = 2131165282;
+            
             // aapt resource value: 0x7f07004c
             public const int C_lass = 2131165260;
             
+            // aapt resource value: 0x7f07005f
+            public const int Cand_id = 2131165279;
+            
             // aapt resource value: 0x7f070018
             public const int Cdat = 2131165208;
+            
+            // aapt resource value: 0x7f070063
+            public const int Class = 2131165283;
             
             // aapt resource value: 0x7f070019
             public const int Cval1 = 2131165209;
@@ -192,11 +207,26 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070024
             public const int Fild9 = 2131165220;
             
+            // aapt resource value: 0x7f070060
+            public const int GetExamID = 2131165280;
+            
             // aapt resource value: 0x7f070050
             public const int LL = 2131165264;
             
             // aapt resource value: 0x7f070053
             public const int LLQH = 2131165267;
+            
+            // aapt resource value: 0x7f07006a
+            public const int MKD_List = 2131165290;
+            
+            // aapt resource value: 0x7f07006c
+            public const int MKD_clas = 2131165292;
+            
+            // aapt resource value: 0x7f07006b
+            public const int MK_per = 2131165291;
+            
+            // aapt resource value: 0x7f070064
+            public const int Name = 2131165284;
             
             // aapt resource value: 0x7f070006
             public const int OM = 2131165190;
@@ -249,6 +279,12 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070055
             public const int QHReportViewtxt = 2131165269;
             
+            // aapt resource value: 0x7f070068
+            public const int QHRptbtn = 2131165288;
+            
+            // aapt resource value: 0x7f070069
+            public const int QHRpttext = 2131165289;
+            
             // aapt resource value: 0x7f070009
             public const int Remk = 2131165193;
             
@@ -264,11 +300,20 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f07004e
             public const int S_ection = 2131165262;
             
+            // aapt resource value: 0x7f070061
+            public const int Sr = 2131165281;
+            
             // aapt resource value: 0x7f070005
             public const int TM = 2131165189;
             
+            // aapt resource value: 0x7f07006d
+            public const int U_text = 2131165293;
+            
             // aapt resource value: 0x7f070047
             public const int View_report = 2131165255;
+            
+            // aapt resource value: 0x7f07005b
+            public const int ah = 2131165275;
             
             // aapt resource value: 0x7f07003d
             public const int aiu = 2131165245;
@@ -288,17 +333,32 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070042
             public const int bit = 2131165250;
             
+            // aapt resource value: 0x7f070059
+            public const int btnapp = 2131165273;
+            
+            // aapt resource value: 0x7f07005d
+            public const int btnback = 2131165277;
+            
+            // aapt resource value: 0x7f07005e
+            public const int btnforward = 2131165278;
+            
             // aapt resource value: 0x7f07002f
             public const int button1 = 2131165231;
             
             // aapt resource value: 0x7f070031
             public const int button2 = 2131165233;
             
+            // aapt resource value: 0x7f07005c
+            public const int cms = 2131165276;
+            
             // aapt resource value: 0x7f070038
             public const int cmstxt = 2131165240;
             
             // aapt resource value: 0x7f070041
             public const int darekm = 2131165249;
+            
+            // aapt resource value: 0x7f07005a
+            public const int dmr = 2131165274;
             
             // aapt resource value: 0x7f070045
             public const int editText1 = 2131165253;
@@ -330,8 +390,50 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070007
             public const int listView1 = 2131165191;
             
+            // aapt resource value: 0x7f07006f
+            public const int mmm_j_text = 2131165295;
+            
+            // aapt resource value: 0x7f070070
+            public const int mmm_jd_text = 2131165296;
+            
             // aapt resource value: 0x7f07003e
             public const int nisa = 2131165246;
+            
+            // aapt resource value: 0x7f070073
+            public const int r_5_text = 2131165299;
+            
+            // aapt resource value: 0x7f070074
+            public const int r_5d_text = 2131165300;
+            
+            // aapt resource value: 0x7f07007b
+            public const int r_ak_text = 2131165307;
+            
+            // aapt resource value: 0x7f07007c
+            public const int r_akd_text = 2131165308;
+            
+            // aapt resource value: 0x7f070075
+            public const int r_b_text = 2131165301;
+            
+            // aapt resource value: 0x7f070076
+            public const int r_bd_text = 2131165302;
+            
+            // aapt resource value: 0x7f070071
+            public const int r_j_text = 2131165297;
+            
+            // aapt resource value: 0x7f070079
+            public const int r_ja_text = 2131165305;
+            
+            // aapt resource value: 0x7f07007a
+            public const int r_jad_text = 2131165306;
+            
+            // aapt resource value: 0x7f070072
+            public const int r_jd_text = 2131165298;
+            
+            // aapt resource value: 0x7f070077
+            public const int r_ju_text = 2131165303;
+            
+            // aapt resource value: 0x7f070078
+            public const int r_jud_text = 2131165304;
             
             // aapt resource value: 0x7f070001
             public const int scrollView1 = 2131165185;
@@ -351,6 +453,9 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070004
             public const int sub = 2131165188;
             
+            // aapt resource value: 0x7f070065
+            public const int testspinner = 2131165285;
+            
             // aapt resource value: 0x7f070003
             public const int textView1 = 2131165187;
             
@@ -369,6 +474,12 @@ namespace MonProgRpt {
             // aapt resource value: 0x7f070000
             public const int toolbar = 2131165184;
             
+            // aapt resource value: 0x7f070058
+            public const int toolbar_ley = 2131165272;
+            
+            // aapt resource value: 0x7f07006e
+            public const int ud_text = 2131165294;
+            
             // aapt resource value: 0x7f070033
             public const int webView1 = 2131165235;
             
@@ -383,7 +494,7 @@ namespace MonProgRpt {
         public class Layout {
             
             // aapt resource value: 0x7f030000
-            public const int AcademicReport = 2130903040;
+            public const int Academic_Marks_Report_Activity = 2130903040;
             
             // aapt resource value: 0x7f030001
             public const int AcademicReport_Copy = 2130903041;
@@ -392,25 +503,25 @@ namespace MonProgRpt {
             public const int AcademicReport_Old = 2130903042;
             
             // aapt resource value: 0x7f030003
-            public const int Alhamdian = 2130903043;
+            public const int Alhamdian_Activity = 2130903043;
             
             // aapt resource value: 0x7f030004
-            public const int CMSsts = 2130903044;
+            public const int CMS_Activity = 2130903044;
             
             // aapt resource value: 0x7f030005
-            public const int Dashboard = 2130903045;
+            public const int Dashboard_Activity = 2130903045;
             
             // aapt resource value: 0x7f030006
             public const int layout1 = 2130903046;
             
             // aapt resource value: 0x7f030007
-            public const int Main = 2130903047;
+            public const int Main_Activity = 2130903047;
             
             // aapt resource value: 0x7f030008
-            public const int MounthlyReport = 2130903048;
+            public const int Monthly_Report_Activity = 2130903048;
             
             // aapt resource value: 0x7f030009
-            public const int QuranHouseReport = 2130903049;
+            public const int QuranHouse_Report_Activity = 2130903049;
             
             // aapt resource value: 0x7f03000a
             public const int row = 2130903050;
