@@ -88,9 +88,7 @@ namespace MonProgRpt
                 return;
             }
 
-            // One row or fewer counts as no data, the same threshold the exam-month lookup uses. A
-            // result with exactly one row is therefore treated as empty.
-            if (get_data.Tables[0].Rows.Count <= 1)
+            if (get_data.Tables[0].Rows.Count <= 0)
             {
                 Toast.MakeText(this, "NO data Found...", ToastLength.Long).Show();
                 clear_txtfields();
@@ -160,11 +158,9 @@ namespace MonProgRpt
                 return;
             }
 
-            // Unlike the two checks above, this message has no "Quran House" prefix, so it reads
-            // the same as the academic failure message.
-            if (get_data.Tables[0].Rows.Count <= 1)
+            if (get_data.Tables[0].Rows.Count <= 0)
             {
-                Toast.MakeText(this, "NO data Found...", ToastLength.Long).Show();
+                Toast.MakeText(this, "Quran House NO data Found...", ToastLength.Long).Show();
                 clear_txtfields_QH();
                 return;
             }

@@ -49,6 +49,7 @@ namespace MonProgRpt
 
 
             //ExamId_Fetch
+            FindViewById<Spinner>(Resource.Id.testspinner).ItemSelected += Spinner1_ItemSelected;
             var CanID_Button = FindViewById<Button>(Resource.Id.GetExamID);
             CanID_Button.Click += GET_EXAM_ID;
 
@@ -151,15 +152,14 @@ namespace MonProgRpt
             var adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, Name);
             var tsql = FindViewById<Spinner>(Resource.Id.testspinner);
             tsql.Adapter = adapter;
-            // The handler is attached again on every lookup, so repeated lookups run it more than
-            // once per selection.
-            tsql.ItemSelected += Spinner1_ItemSelected;
+            // The refilled spinner shows "Select Test" as chosen, so no month is chosen until a new pick.
+            pos = 0;
+            examID = "";
         }
 
         private void Spinner1_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
-            // Position 0 is the placeholder row and never becomes the exam id. After a new lookup,
-            // pos and examID keep their earlier values until a new item is chosen.
+            // Position 0 is the placeholder row and never becomes the exam id.
             if (e.Position > 0)
             {
                 examID = Name[e.Position].ToString();

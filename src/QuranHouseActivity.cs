@@ -43,7 +43,7 @@ namespace MonProgRpt
         }
 
         /// <summary>
-        /// Queries with Get_MT_Detail and reads only row 0. One row or fewer is treated as no data.
+        /// Queries with Get_MT_Detail and reads only row 0. An empty table is treated as no data.
         /// </summary>
         private void load_Marksheet(string cand_id, string examid)
         {
@@ -64,7 +64,7 @@ namespace MonProgRpt
                 return;
             }
 
-            if (get_data.Tables[0].Rows.Count <= 1)
+            if (get_data.Tables[0].Rows.Count <= 0)
             {
                 Toast.MakeText(this, "NO data Found...", ToastLength.Long).Show();
                 clear_txtfields();

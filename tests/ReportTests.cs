@@ -31,10 +31,10 @@ public class ReportTests
         return Lines(host.Run($"tap {view}"));
     }
 
-    static string[] OpenWithoutExtras(Type report)
+    static string[] StartReport(Type report, string registration = null, string month = null)
     {
         var host = ScreenTests.Start();
-        host.Top.StartActivity(new Intent(host.Top, report));
+        host.Top.StartActivity(new Intent(host.Top, report).PutExtra("CandID", registration).PutExtra("ExamID", month));
         return Lines(host.Screen());
     }
 
@@ -94,9 +94,44 @@ public class ReportTests
     }
 
     [Fact]
+    public void TestWithASingleRowShowsInBothReports()
+    {
+        var academic = Open("1002", "October 2026", "ADCRptbtn");
+        Assert.Equal(new[] { "- Science | 50 | 36" }, academic.Where(l => l.StartsWith("- ")));
+        Assert.Contains("MK_per: 72 %", academic);
+        Assert.All(QuranHouseFields, field => Assert.Contains(field, academic));
+        Assert.DoesNotContain(academic, l => l.Contains("NO data Found"));
+        Assert.All(QuranHouseFields, field => Assert.Contains(field, Open("1002", "October 2026", "QHRptbtn")));
+    }
+
+    [Fact]
+    public void ReportsOfAMonthWithoutRowsSayWhichSectionFailed()
+    {
+        var academic = StartReport(typeof(AcademicReportActivity), "1001", "March 2020");
+        Assert.Equal(new[] { "toast: Loading Data...", "toast: NO data Found...", "toast: Quran House NO data Found..." },
+                     academic.Where(l => l.StartsWith("toast: ")));
+        Assert.Equal(18, academic.Count(l => l.EndsWith(": ___")));
+        var quranHouse = StartReport(typeof(QuranHouseActivity), "1001", "March 2020");
+        Assert.Contains("toast: NO data Found...", quranHouse);
+        Assert.Equal(16, quranHouse.Count(l => l.EndsWith(": ___")));
+    }
+
+    [Fact]
+    public void NewLookupClearsTheChosenMonthAndSelectsOnce()
+    {
+        var host = Lookup("1001");
+        host.Run("select testspinner 1");
+        host.Run("type Cand_id 1002");
+        host.Run("tap GetExamID");
+        Assert.Contains("toast: Select Any month to show data", Lines(host.Run("tap QHRpttext")));
+        Assert.IsType<MonthlyReportActivity>(host.Top);
+        Assert.Single(Lines(host.Run("select testspinner 0")), l => l == "toast: Select Any month to show data");
+    }
+
+    [Fact]
     public void AcademicReportWithoutExtrasPromptsForATest()
     {
-        var screen = OpenWithoutExtras(typeof(AcademicReportActivity));
+        var screen = StartReport(typeof(AcademicReportActivity));
         Assert.Equal(new[] { "- Select Test to View Detail |  |" }, screen.Where(l => l.StartsWith("- ")));
         Assert.Contains("MK_per: ___", screen);
         Assert.Contains("MKD_clas: ___", screen);
@@ -113,7 +148,7 @@ public class ReportTests
     [Fact]
     public void QuranHouseReportWithoutExtrasPromptsForATest()
     {
-        var screen = OpenWithoutExtras(typeof(QuranHouseActivity));
+        var screen = StartReport(typeof(QuranHouseActivity));
         Assert.Contains("toast: Select Test to View Detail", screen);
         Assert.Equal(16, screen.Count(l => l.EndsWith(": ___")));
     }
