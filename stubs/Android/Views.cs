@@ -9,7 +9,6 @@ namespace Android.Views
     public class View
     {
         internal readonly Context Context;
-        internal int MinimumHeight;
 
         public View(Context context) => Context = context;
 
@@ -19,7 +18,8 @@ namespace Android.Views
 
         internal void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
 
-        public void SetMinimumHeight(int minHeight) => MinimumHeight = minHeight;
+        // Nothing is drawn here, so a minimum height changes nothing.
+        public void SetMinimumHeight(int minHeight) { }
 
         public T FindViewById<T>(int id) where T : View => (T)Find(id);
 
