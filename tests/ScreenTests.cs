@@ -42,11 +42,12 @@ public class ScreenTests
     [Fact]
     public void ComplaintsPageLoadsWithScriptZoomAndClient()
     {
-        var web = Start("tap btnapp", "tap cms").View<WebView>("webView1");
+        var host = Start("tap btnapp", "tap cms");
+        var web = host.View<WebView>("webView1");
         Assert.Equal("http://portal.example/callinfo/pages/ComplaintManagementSystem/CMS_CSTS.aspx", web.Url);
         Assert.True(web.Settings.JavaScriptEnabled);
         Assert.True(web.Settings.BuiltInZoomControls);
-        Assert.Contains("webView1: http://portal.example/ftup/other.aspx", Start("tap btnapp", "tap cms").Run("link http://portal.example/ftup/other.aspx"));
+        Assert.Contains("webView1: http://portal.example/ftup/other.aspx", host.Run("link http://portal.example/ftup/other.aspx"));
     }
 
     [Fact]

@@ -73,7 +73,7 @@ namespace Launcher
                 text.AppendLine("(the app is closed)");
             else
             {
-                var title = Views(Top.content).FirstOrDefault(v => v.Id != 0 && Name("Id", v.Id) == "toolbar_ley") as TextView;
+                var title = Top.FindViewById<TextView>(Value("Id", "toolbar_ley"));
                 text.AppendLine($"== {Top.GetType().Name}{(title == null ? "" : ": " + title.Text)} ==");
                 foreach (var view in Views(Top.content).Where(v => v.Id != 0))
                     Describe(view, "  ", text);
