@@ -78,6 +78,9 @@ namespace MonProgRpt
         {
             Toast.MakeText(this, "Getting Test Months...", ToastLength.Short).Show();
             cand_id = Cand_id;
+            // A new lookup clears the chosen month, so no report opens until a month is picked again.
+            pos = 0;
+            examID = "";
             var sr = FindViewById<TextView>(Resource.Id.Sr);
             var adno = FindViewById<TextView>(Resource.Id.AdmNo);
             var clas = FindViewById<TextView>(Resource.Id.Class);
@@ -126,10 +129,10 @@ namespace MonProgRpt
             sr.Text = get_data.Tables[0].Rows[1].ItemArray[2].ToString();
             adno.Text = get_data.Tables[0].Rows[1].ItemArray[3].ToString();
             string Class_raw = get_data.Tables[0].Rows[1].ItemArray[4].ToString();
-            if (!string.IsNullOrEmpty(Class_raw))
+            if (Class_raw.Contains('-'))
             {
                 // Keeps the text between the first '-' and the next '/'. For example, "X-5A/B"
-                // becomes "5A". A non-empty value with no '-' throws an IndexOutOfRangeException.
+                // becomes "5A". A value with no '-' is shown as it is.
                 clas.Text = Class_raw.Split('-')[1].Split('/')[0].ToString();
             }
             else
@@ -152,9 +155,6 @@ namespace MonProgRpt
             var adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, Name);
             var tsql = FindViewById<Spinner>(Resource.Id.testspinner);
             tsql.Adapter = adapter;
-            // The refilled spinner shows "Select Test" as chosen, so no month is chosen until a new pick.
-            pos = 0;
-            examID = "";
         }
 
         private void Spinner1_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
