@@ -38,7 +38,6 @@ namespace MonProgRpt.Assets
 
             try
             {
-                connect();
                 using (SqlConnection conn = new SqlConnection(connect()))
                 {
                     conn.Open();
@@ -56,11 +55,11 @@ namespace MonProgRpt.Assets
                         // candidate rows instead of failing on a null parameter.
                         command.Parameters.AddWithValue("@candId", cand_ID ?? string.Empty);
 
-                        using (SqlDataAdapter adpBranch = new SqlDataAdapter(command))
+                        using (SqlDataAdapter adapter = new SqlDataAdapter(command))
                         {
                             // Fill opens no connection of its own here; the connection is already
                             // open and is closed when the using block ends.
-                            adpBranch.Fill(ds);
+                            adapter.Fill(ds);
                             return ds;
                         }
                     }
@@ -83,7 +82,6 @@ namespace MonProgRpt.Assets
 
             try
             {
-                connect();
                 using (SqlConnection conn = new SqlConnection(connect()))
                 {
                     conn.Open();
@@ -95,9 +93,9 @@ namespace MonProgRpt.Assets
                         command.Parameters.AddWithValue("@candId", cand_ID ?? string.Empty);
                         command.Parameters.AddWithValue("@examId", examid ?? string.Empty);
 
-                        using (SqlDataAdapter adpBranch = new SqlDataAdapter(command))
+                        using (SqlDataAdapter adapter = new SqlDataAdapter(command))
                         {
-                            adpBranch.Fill(ds);
+                            adapter.Fill(ds);
                             return ds;
                         }
                     }
