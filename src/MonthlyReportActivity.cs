@@ -49,7 +49,7 @@ namespace MonProgRpt
 
 
             //ExamId_Fetch
-            FindViewById<Spinner>(Resource.Id.testspinner).ItemSelected += Spinner1_ItemSelected;
+            FindViewById<Spinner>(Resource.Id.testspinner).ItemSelected += testspinner_ItemSelected;
             var CanID_Button = FindViewById<Button>(Resource.Id.GetExamID);
             CanID_Button.Click += GET_EXAM_ID;
 
@@ -69,8 +69,8 @@ namespace MonProgRpt
 
         private void GET_EXAM_ID(object sender,EventArgs e)
         {
-            var mkcn_solo = FindViewById<EditText>(Resource.Id.Cand_id);
-            call_ExamID(mkcn_solo.Text);
+            var CanID_Text = FindViewById<EditText>(Resource.Id.Cand_id);
+            call_ExamID(CanID_Text.Text);
 
         }
 
@@ -133,7 +133,7 @@ namespace MonProgRpt
             {
                 // Keeps the text between the first '-' and the next '/'. For example, "X-5A/B"
                 // becomes "5A". A value with no '-' is shown as it is.
-                clas.Text = Class_raw.Split('-')[1].Split('/')[0].ToString();
+                clas.Text = Class_raw.Split('-')[1].Split('/')[0];
             }
             else
             {
@@ -145,7 +145,7 @@ namespace MonProgRpt
             ID.Clear();
 
             // Row 0 is added too and shows as the first spinner item. That item is what
-            // Spinner1_ItemSelected rejects.
+            // testspinner_ItemSelected rejects.
             foreach (DataRow dRow in get_data.Tables[0].Rows)
             {
                 Name.Add(dRow.ItemArray[1].ToString());
@@ -153,16 +153,16 @@ namespace MonProgRpt
             }
 
             var adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, Name);
-            var tsql = FindViewById<Spinner>(Resource.Id.testspinner);
-            tsql.Adapter = adapter;
+            var testspinner = FindViewById<Spinner>(Resource.Id.testspinner);
+            testspinner.Adapter = adapter;
         }
 
-        private void Spinner1_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
+        private void testspinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
             // Position 0 is the placeholder row and never becomes the exam id.
             if (e.Position > 0)
             {
-                examID = Name[e.Position].ToString();
+                examID = Name[e.Position];
                 pos = e.Position;
             }
             else
