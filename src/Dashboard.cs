@@ -16,13 +16,13 @@ namespace MonProgRpt
             // Create your application here
 
             //Heading_Fillup
-            Toolbar toolbar2 = FindViewById<Toolbar>(Resource.Id.toolbar);
-            if (toolbar2 != null)
+            Toolbar toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            if (toolbar != null)
             {
-                var toolbar_Title2 = toolbar2.FindViewById<TextView>(Resource.Id.toolbar_ley);
-                if (toolbar_Title2 != null)
+                var toolbar_Title = toolbar.FindViewById<TextView>(Resource.Id.toolbar_ley);
+                if (toolbar_Title != null)
                 {
-                    toolbar_Title2.Text = "Main > DashBoard";
+                    toolbar_Title.Text = "Main > DashBoard";
                 }
             }
 
