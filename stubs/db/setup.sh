@@ -9,6 +9,8 @@ if ! compgen -G "/usr/lib/postgresql/*/bin/postgres" >/dev/null; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y postgresql
 fi
+# A socket lock left by a server that no longer runs (as in a restored machine) would stop the start.
+pg_isready -q || rm -f /var/run/postgresql/.s.PGSQL.*.lock
 service postgresql start
 for _ in $(seq 30); do pg_isready -q && break; sleep 1; done
 grep -q '[[:space:]]sqlserver\.example$' /etc/hosts || echo '127.0.0.1 sqlserver.example' >>/etc/hosts
